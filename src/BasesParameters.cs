@@ -1,4 +1,3 @@
-using System.Linq;
 using System.Runtime.Serialization;
 
 namespace Enterprise.UpdaterPDK.Interfaces
@@ -43,7 +42,7 @@ namespace Enterprise.UpdaterPDK.Interfaces
         public override string ToString()
         {
             // Throws if Components is null; an empty array yields an empty component list.
-            var components = string.Join(" ", Components.ToArray());
+            var components = string.Join(" ", Components);
 
             return string.Format("BasesFolder: {0}, IsRetranslationMode: {1}, ", BasesFolder, IsRetranslationMode) +
                    string.Format("UseStorage = {0}, Components: {1}, RetranslationFolder: {2}",UseStorage, components, RetranslationFolder);
